@@ -24,18 +24,17 @@ namespace BrataDex.Tests
             Assert.Equal(1, POSDatabase.IssueNonQuery("Update ApplicationSettings Set CurrentVersion = 236 Where StoreID = 1"));
 
             POSDatabase.CloseDatabase();
+            Assert.Equal(236, CurrentVersion());
         }
 
         [Fact]
-        public void AQueryAfterCloseDatabaseReopensTheConnection()
+        public void AStatementAfterCloseDatabaseReopensTheConnection()
         {
             Store.ReadPosIni("DBMS", "1", "DatabaseUserName", "bratadex");
             POSDatabase.GetDataSet(null, "Select 1");
 
             POSDatabase.CloseDatabase();
             Assert.Equal(1, POSDatabase.IssueNonQuery("Update ApplicationSettings Set CurrentVersion = 236 Where StoreID = 1"));
-            POSDatabase.CloseDatabase();
-            Assert.Equal(236, CurrentVersion());
         }
 
         [Fact]
