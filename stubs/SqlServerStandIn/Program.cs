@@ -67,7 +67,10 @@ class SqlServerStandIn
                 // SQL batch: the UCS-2 text follows the ALL_HEADERS block, whose first 4 bytes
                 // hold its length.
                 else if (Type == 0x01)
-                    RunBatch(Database, Encoding.Unicode.GetString(Message, BitConverter.ToInt32(Message, 0), Message.Length - BitConverter.ToInt32(Message, 0)), Writer, Response);
+                {
+                    int Headers = BitConverter.ToInt32(Message, 0);
+                    RunBatch(Database, Encoding.Unicode.GetString(Message, Headers, Message.Length - Headers), Writer, Response);
+                }
 
                 Send(Stream, Response.ToArray());
             }
@@ -157,11 +160,11 @@ class SqlServerStandIn
     // LOGINACK: interface SQL, TDS 7.4, program name and version 11.0.
     static void WriteLoginAck(BinaryWriter Writer)
     {
-        byte[] Name = Encoding.Unicode.GetBytes("SQL Server stand-in");
+        const string Name = "SQL Server stand-in";
         Writer.Write((byte)0xAD);
-        Writer.Write((ushort)(10 + Name.Length));
+        Writer.Write((ushort)(10 + 2 * Name.Length));
         Writer.Write(new byte[] { 1, 0x74, 0x00, 0x00, 0x04 });
-        WriteBVarChar(Writer, "SQL Server stand-in");
+        WriteBVarChar(Writer, Name);
         Writer.Write(new byte[] { 11, 0, 0, 0 });
     }
 
