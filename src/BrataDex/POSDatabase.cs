@@ -308,8 +308,9 @@ namespace BrataDex
                             return -1;
                     }
 
-                    // Unlike the ODBC branch, this does not reopen a connection closed by
-                    // CloseDatabase; ExecuteNonQuery then throws and -1 is returned.
+                    if (_SQLConnection.State == System.Data.ConnectionState.Closed)
+                        _SQLConnection.Open();
+
                     _SQLCommand = new SqlCommand(NonQuery);
                     _SQLCommand.Connection = _SQLConnection;
 
@@ -353,6 +354,9 @@ namespace BrataDex
                             return -1;
                     }
 
+                    if (_OleDbConnection.State == System.Data.ConnectionState.Closed)
+                        _OleDbConnection.Open();
+
                     _OleDbCommand = new OleDbCommand(NonQuery);
                     _OleDbCommand.Connection = _OleDbConnection;
 
@@ -364,6 +368,14 @@ namespace BrataDex
             {
                 rNumberOfRows = -1;
             }
+            finally
+            {
+                if (_SQLCommand != null)
+                    _SQLCommand.Dispose();
+
+                if (_OleDbCommand != null)
+                    _OleDbCommand.Dispose();
+            }
 
             return rNumberOfRows;
         }
@@ -373,12 +385,12 @@ namespace BrataDex
         {
             // SQL Server
             if (_DBMS == 4)
-                _SQLConnection.Close();
+                _SQLConnection?.Close();
             // ODBC
             else if (_DBMS == 3 || _DBMS == 1)
-                _ODBCConnection.Close();
+                _ODBCConnection?.Close();
             else if (_DBMS == 5)
-                _OleDbConnection.Close();
+                _OleDbConnection?.Close();
 
         }
     }

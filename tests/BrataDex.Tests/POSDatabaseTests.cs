@@ -54,6 +54,7 @@ namespace BrataDex.Tests
 
             Assert.Null(POSDatabase.GetDataSet(null, "Select * from ApplicationSettings"));
             Assert.Equal(-1, POSDatabase.IssueNonQuery("Update ApplicationSettings Set CurrentVersion = 236"));
+            POSDatabase.CloseDatabase();
         }
 
         [Fact]
@@ -65,6 +66,9 @@ namespace BrataDex.Tests
             Assert.Equal(236, CurrentVersion());
             Assert.Equal(1, POSDatabase.IssueNonQuery("Update ApplicationSettings Set CurrentVersion = 236 Where StoreID = 1"));
             Assert.Null(POSDatabase.GetDataSet(null, "Select * from NoSuchTable"));
+
+            POSDatabase.CloseDatabase();
+            Assert.Equal(1, POSDatabase.IssueNonQuery("Update ApplicationSettings Set CurrentVersion = 236 Where StoreID = 1"));
 
             new SetApplicationSettings().GetApplicationSettings();
             Assert.Equal(40, GlobalVariables.MaxCashBack);
