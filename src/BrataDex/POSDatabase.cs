@@ -95,7 +95,7 @@ namespace BrataDex
             try
             {
                 // SQL Database Connection Method
-                if (_DBMS == 4)
+                if (_DBMS == ConstantVariables.MSSQL_SQL_CONNECTION)
                 {
                     _ConnectionString = "Server=";
                     _ConnectionString += _DatabaseServer;
@@ -110,7 +110,7 @@ namespace BrataDex
                     _SQLConnection.Open();
                 }
                 // MS Access Database
-                else if (_DBMS == 1)
+                else if (_DBMS == ConstantVariables.MSACCESS)
                 {
                     // The DSN must be defined via ODBC administrator
                     _ConnectionString = "DSN=BrataDex;UID=" + _DatabaseUserName + ";PWD=" + _DatabasePassword;
@@ -122,7 +122,7 @@ namespace BrataDex
                     if (_ODBCAdapt == null)
                         _ODBCAdapt = new OdbcDataAdapter();
                 }
-                else if (_DBMS == 5)
+                else if (_DBMS == ConstantVariables.MSACCESS_OLE_DB)
                 {
                     // Here DatabaseName is the path of the .mdb file; the server and user name are
                     // not used.
@@ -174,7 +174,7 @@ namespace BrataDex
             _SQLCommand = null;
            _OleDbCommand = null;
 
-            if (_DBMS == 4)
+            if (_DBMS == ConstantVariables.MSSQL_SQL_CONNECTION)
             {
                 // Make sure we are connected to the database
                 if (_SQLConnection == null)
@@ -188,7 +188,7 @@ namespace BrataDex
 
                 _SQLCommand = new SqlCommand();
             }
-            else if (_DBMS == 3 || _DBMS == 1)
+            else if (_DBMS == ConstantVariables.MSSQL || _DBMS == ConstantVariables.MSACCESS)
             {
                 if (_ODBCConnection == null)
                 {
@@ -201,7 +201,7 @@ namespace BrataDex
 
                 ODBCCommand = new OdbcCommand();
             }
-            else if (_DBMS == 5)
+            else if (_DBMS == ConstantVariables.MSACCESS_OLE_DB)
             {
                 if (_OleDbConnection == null)
                 {
@@ -225,7 +225,7 @@ namespace BrataDex
                 else
                     rDataSet = new DataSet(DataSetName);
 
-                if (_DBMS == 4)
+                if (_DBMS == ConstantVariables.MSSQL_SQL_CONNECTION)
                 {
                     _SQLCommand.CommandText = SQLQuery;
                     _SQLCommand.Connection = _SQLConnection;
@@ -237,7 +237,7 @@ namespace BrataDex
                     // this also works after CloseDatabase.
                     _SQLDataAdapter.Fill(rDataSet);
                 }
-                else if (_DBMS == 3 || _DBMS == 1)
+                else if (_DBMS == ConstantVariables.MSSQL || _DBMS == ConstantVariables.MSACCESS)
                 {
                     ODBCCommand.CommandText = SQLQuery;
                     ODBCCommand.Connection = _ODBCConnection;
@@ -252,7 +252,7 @@ namespace BrataDex
                     _ODBCAdapt.SelectCommand = ODBCCommand;
                     _ODBCAdapt.Fill(rDataSet);
                 }
-                else if (_DBMS == 5)
+                else if (_DBMS == ConstantVariables.MSACCESS_OLE_DB)
                 {
                     _OleDbCommand.CommandText = SQLQuery;
                     _OleDbCommand.Connection = _OleDbConnection;
@@ -297,7 +297,7 @@ namespace BrataDex
             try
             {
                 // SQL Server
-                if (_DBMS == 4)
+                if (_DBMS == ConstantVariables.MSSQL_SQL_CONNECTION)
                 {
                     if (_SQLConnection == null)
                     {
@@ -317,7 +317,7 @@ namespace BrataDex
                     rNumberOfRows = _SQLCommand.ExecuteNonQuery();
 
                 }
-                else if (_DBMS == 3 || _DBMS == 1)
+                else if (_DBMS == ConstantVariables.MSSQL || _DBMS == ConstantVariables.MSACCESS)
                 {
                     // ODBC
                     if (_ODBCConnection == null)
@@ -343,7 +343,7 @@ namespace BrataDex
 
                     rNumberOfRows = _SQLStatement.ExecuteNonQuery();
                 }
-                else if (_DBMS == 5)
+                else if (_DBMS == ConstantVariables.MSACCESS_OLE_DB)
                 {
                     if (_OleDbConnection == null)
                     {
@@ -384,12 +384,12 @@ namespace BrataDex
         public static void CloseDatabase()
         {
             // SQL Server
-            if (_DBMS == 4)
+            if (_DBMS == ConstantVariables.MSSQL_SQL_CONNECTION)
                 _SQLConnection?.Close();
             // ODBC
-            else if (_DBMS == 3 || _DBMS == 1)
+            else if (_DBMS == ConstantVariables.MSSQL || _DBMS == ConstantVariables.MSACCESS)
                 _ODBCConnection?.Close();
-            else if (_DBMS == 5)
+            else if (_DBMS == ConstantVariables.MSACCESS_OLE_DB)
                 _OleDbConnection?.Close();
 
         }

@@ -41,7 +41,7 @@ namespace BrataDex
             {
                 // Default values for server connection
                 GlobalVariables.StoreID = 1;
-                POSDatabase.DBMS = 5; 
+                POSDatabase.DBMS = ConstantVariables.MSACCESS_OLE_DB;
                 // The path is relative to the current working directory, which need not be the
                 // program's folder.
                 POSDatabase.DatabaseName = ApplicationPath + "\\bratadex.mdb";
@@ -120,7 +120,7 @@ namespace BrataDex
             if (rReadIniFile == false)
             {
                 // SQL COMPACT
-                if (POSDatabase.DBMS == 6)
+                if (POSDatabase.DBMS == ConstantVariables.SQL_SERVER_COMPACT)
                 {
                     // Reached when DatabaseName was absent or "0". The file name then follows the
                     // DBMS code taken from the file.
@@ -128,7 +128,7 @@ namespace BrataDex
                     POSDatabase.DatabaseName += "\\BrataDex.sdf";
                 }
                 // MS ACCESS
-                else if (POSDatabase.DBMS == 5)
+                else if (POSDatabase.DBMS == ConstantVariables.MSACCESS_OLE_DB)
                 {
 
                     POSDatabase.DatabaseName = ApplicationPath + "\\bratadex.mdb";
