@@ -115,7 +115,7 @@ namespace BrataDex
                     // The DSN must be defined via ODBC administrator
                     _ConnectionString = "DSN=BrataDex;UID=" + _DatabaseUserName + ";PWD=" + _DatabasePassword;
 
-                    _ODBCConnection = new OdbcConnection(_ConnectionString.ToString());
+                    _ODBCConnection = new OdbcConnection(_ConnectionString);
                     _ODBCConnection.Open();
 
                     // Setup the Adapter
@@ -143,7 +143,7 @@ namespace BrataDex
                     // used.
                     _ConnectionString = "DSN=BrataDex_SQL;UID=" + _DatabaseUserName + ";PWD=" + _DatabasePassword;
 
-                    _ODBCConnection = new OdbcConnection(_ConnectionString.ToString());
+                    _ODBCConnection = new OdbcConnection(_ConnectionString);
                     _ODBCConnection.Open();
 
                     // Setup the Adapter

@@ -51,7 +51,7 @@ namespace BrataDex
                 POSDatabase.DatabaseUserName = "";
 
                 // Open The .ini File for reading
-                using (StreamReader IniReader = new StreamReader(ApplicationPath.ToString() + "\\pos.ini"))
+                using (StreamReader IniReader = new StreamReader(ApplicationPath + "\\pos.ini"))
                 {
                     String FileLineExpression;
                     // Each key sits alone on its line and is matched exactly, case included, with
