@@ -33,10 +33,7 @@ namespace BrataDex
         public static string ReportPrinterName = "NONE";
 
         public static string ReceiptMessage = "Thank you for your patronage";
-        /// <summary>
-        /// 0 equals ConstantVariables.RECEIPT_LOGO_NONE.
-        /// </summary>
-        public static int PrintReceiptLogo = 0;
+        public static int PrintReceiptLogo = ConstantVariables.RECEIPT_LOGO_NONE;
         public static string ReceiptBitMap = "NONE";
 
         /// <summary>
@@ -46,10 +43,7 @@ namespace BrataDex
         public static string OpenCashDrawerCode = "27,112,0,25,250";
         public static string CutReceiptPaper = "27,109";
 
-        /// <summary>
-        /// 0 equals ConstantVariables.PRINT_RECEIPT_NEVER.
-        /// </summary>
-        public static int PrintReceiptValue = 0;
+        public static int PrintReceiptValue = ConstantVariables.PRINT_RECEIPT_NEVER;
         public static int PrintReceiptTipLine = 0;
         public static string ReceiptTipLineDescription = "Tip";
         public static int QuantityOfReceipts = 1;
@@ -87,11 +81,7 @@ namespace BrataDex
 
         public static int StoreID = 1;
         public static string MerchantID = "0";
-        /// <summary>
-        /// A default of 0 here and in the three device fields below equals the matching _NONE code
-        /// in ConstantVariables.
-        /// </summary>
-        public static int MerchantProvider = 0;
+        public static int MerchantProvider = ConstantVariables.MERCHANT_PROVIDER_NONE;
         public static string MerchantUserID = "System";
         public static string MerchantPassword = "System";
         public static string MerchantTransactionFolder = @"C:\BrataDex\Trans";
@@ -103,9 +93,9 @@ namespace BrataDex
         public static int RequireAddressIfKeyed = 0;
         public static int RequireCvIfKeyed = 0;
         public static int RequireZipCodeIfKeyed = 0;
-        public static int SignatureDevice = 0;
-        public static int CreditCardSwipeDevice = 0;
-        public static int DebitCardSwipeDevice = 0;
+        public static int SignatureDevice = ConstantVariables.SIGNATURE_DEVICE_NONE;
+        public static int CreditCardSwipeDevice = ConstantVariables.CREDIT_CARD_SWIPE_NONE;
+        public static int DebitCardSwipeDevice = ConstantVariables.DEBIT_CARD_SWIPE_NONE;
 
         public static string InstallDirectory;
         public static string ImagesDirectory;
